@@ -62,7 +62,7 @@ namespace AnimSharpEdit {
 		public string puppydir {
 			get {
 				string PreDir = Application.ExecutablePath;
-				PreDir=PreDir.Substring(0,PreDir.LastIndexOf('\\'));
+				PreDir=PreDir.Substring(0,PreDir.LastIndexOf(Path.DirectorySeparatorChar));
 				PreDir = PreDir + "\\" + (cbFemale.Checked ? femaledir : maledir);
 				return PreDir;
 			}
