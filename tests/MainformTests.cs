@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -202,10 +203,10 @@ namespace AnimSharpEdit.Tests {
 			Click("btnSizeUp");
 			Assert.Equal(new Size(6, 7), SavedSize(Item + @"\0_0.bmp"));
 			Assert.Equal(Red.ToArgb(), ItemPixel(2, 2));
-			Assert.Equal(new[] { "CenterX:3", "CenterY:-1" }, new[] { ReadList()[1], ReadList()[2] });
+			Assert.Equal(new[] { "0:0", "CenterX:3", "CenterY:-1" }, ReadList().Take(3));
 			Click("btnSizeDown");
 			Assert.Equal(new Size(4, 5), SavedSize(Item + @"\0_0.bmp"));
-			Assert.Equal(new[] { "CenterX:2", "CenterY:0" }, new[] { ReadList()[1], ReadList()[2] });
+			Assert.Equal(new[] { "0:0", "CenterX:2", "CenterY:0" }, ReadList().Take(3));
 		}
 
 		[Fact]
