@@ -153,7 +153,7 @@ namespace AnimSharpEdit
             // 
             // openFileDialog1
             // 
-            this.openFileDialog1.DefaultExt = "*.txt";
+            this.openFileDialog1.DefaultExt = "txt";
             this.openFileDialog1.FileName = "openFileDialog1";
             this.openFileDialog1.Filter = "Liste.txt|liste.txt|TextFiles|*.txt|Any File|*.*";
             this.openFileDialog1.Title = "Open Liste.txt";

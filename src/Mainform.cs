@@ -28,8 +28,8 @@ namespace AnimSharpEdit {
 		private Int32    MouseIndexX;
 		private Int32    MouseIndexY;
 
-		private Bitmap   bmp_puppy;
-		private Bitmap   bmp_item;
+		private Bitmap   bmp_puppy = new Bitmap(1, 1);
+		private Bitmap   bmp_item = new Bitmap(1, 1);
 		private Bitmap   DrawingBackup; //as Bitmap in 2. Picture for mouse_move to realtime-redraw
 
 		private Bitmap[] UndoArray = new Bitmap[0];
@@ -145,6 +145,7 @@ namespace AnimSharpEdit {
 			Pen     red_pen = new Pen(Color.Red);
 			g.DrawLine(red_pen, (Int32)e.X, (Int32)e.Y, (Int32)e.X + 1, (Int32)e.Y);
 			red_pen.Dispose();
+			g.Dispose();
 		}
 
 		private void Draw(ref Bitmap bmp, Int32 x, Int32 y, Color c) {
@@ -153,6 +154,7 @@ namespace AnimSharpEdit {
 			// Cell (3,2) with px 6 fills the 6×6 block at (18,12).
 			g.FillRectangle(bg, x * px, y * px, px, px);
 			g.Dispose();
+			bg.Dispose();
 		}
 
 		private void loadPuppy(string puppy_pic) {
@@ -253,12 +255,13 @@ namespace AnimSharpEdit {
 			g.DrawImage(bmp_puppy,cxp,cyp);
 			tmpBMP.MakeTransparent(colwhite);
 			pictureBox1.BackgroundImage = tmpBMP;
-			g = null;
+			g.Dispose();
 
 			tmpBMP = new Bitmap(pictureBox1.Width, pictureBox1.Height);
 			g      = Graphics.FromImage(tmpBMP);
 			Rectangle rItem = new Rectangle(cxi,cyi,bmp_item.Width, bmp_item.Height);
 			g.DrawImage(bmp_item, cxi, cyi);
+			g.Dispose();
 			tmpBMP.MakeTransparent(colwhite);
 			pictureBox1.Image = tmpBMP;
 			// Animation ticks only refresh the preview, and the zoom view keeps the edited frame.
@@ -345,6 +348,20 @@ namespace AnimSharpEdit {
 					return;
 				}
 			} else {
+				if (ImageChanged) {
+					// Automatic saving: the values have already moved on, so the edited frame is
+					// saved under the ones it was loaded with before the new frame loads.
+					Decimal newAction = udAction.Value, newIndex = udIndex.Value;
+					udAction.ValueChanged -= udAction_ValueChanged;
+					udIndex.ValueChanged  -= udIndex_ValueChanged;
+					udAction.Value        = ActionIndex;
+					udIndex.Value         = ImageIndex;
+					WriteOffset();
+					udAction.Value        = newAction;
+					udIndex.Value         = newIndex;
+					udAction.ValueChanged += udAction_ValueChanged;
+					udIndex.ValueChanged  += udIndex_ValueChanged;
+				}
 				LoadImage = true;
 			}
 			ReloadImages();
@@ -420,8 +437,10 @@ namespace AnimSharpEdit {
 
 				//Modify my work which appears in pictureBox1
 				Bitmap tmpBMP = new Bitmap(pictureBox1.Image);
-				// The same pixel in the preview is offset by the item's draw position.
-				tmpBMP.SetPixel((Int32)(e.X/px) + cxi,(Int32)(e.Y/px) + cyi, color);
+				// The same pixel in the preview is offset by the item's draw position, where it lies
+				// inside the preview.
+				if (new Rectangle(Point.Empty, tmpBMP.Size).Contains((Int32)(e.X/px) + cxi, (Int32)(e.Y/px) + cyi))
+					tmpBMP.SetPixel((Int32)(e.X/px) + cxi,(Int32)(e.Y/px) + cyi, color);
 				tmpBMP.MakeTransparent(colwhite);
 				pictureBox1.Image = tmpBMP;
 			
@@ -443,7 +462,7 @@ namespace AnimSharpEdit {
 		}
 
 		private void rescale(int f) {
-			px = px + f;
+			px = Math.Max(1, px + f);
 			// Redraws the edited bitmaps at the new display pixel size without reading the files
 			// again.
 			LoadImage = false;
@@ -499,6 +518,8 @@ namespace AnimSharpEdit {
 			Rectangle r = new Rectangle((Int32)(e.X/px)*px, (Int32)(e.Y/px)*px, px, px);
 			Pen     red_pen = new Pen(Color.Red);
 			g.DrawRectangle(red_pen, r);
+			red_pen.Dispose();
+			g.Dispose();
 
 			// Dragging with the button down paints through the click handler, cell by cell.
 			if (MouseIsDown) pictureBox2_MouseClick(sender, e);
@@ -597,9 +618,9 @@ namespace AnimSharpEdit {
 		}
 
 		private void btnUndo_click(object sender, System.EventArgs e) {
-			if (UndoArray.Length == 1) return;
+			if (UndoArray.Length <= 1) return;
 			// The last entry mirrors the current state, so undo takes the one before it and drops
-			// the last. Length 1 means nothing is left to undo.
+			// the last. Length 1 or less means nothing is left to undo.
 			bmp_item = UndoArray[UndoArray.Length-2];
 			Array.Resize(ref UndoArray, UndoArray.Length -1);
 			LoadImage = false;

@@ -124,8 +124,11 @@ namespace AnimSharpEdit.Tests {
 			form = new Mainform();
 			string dir = Path.Combine(Environment.CurrentDirectory, "item");
 			File.WriteAllText(dir + @"\liste.txt", "0:0\nCenterX:1\nCenterY:0\n");
-			Frame(dir + @"\0_0.bmp", Green, 3, 3);
 			((OpenFileDialog)Field("openFileDialog1")).FileName = Path.Combine(dir, "any.txt");
+			// A first frame that has no file yet opens blank.
+			Call("openFileDialog1_FileOk", new CancelEventArgs());
+			Assert.Equal(new Size(6, 6), Get<PictureBox>("pictureBox2").Size);
+			Frame(dir + @"\0_0.bmp", Green, 3, 3);
 			Call("openFileDialog1_FileOk", new CancelEventArgs());
 			Assert.Equal(dir, form.itemdir);
 			Assert.Equal("", Get<Label>("label1").Text);
@@ -141,6 +144,15 @@ namespace AnimSharpEdit.Tests {
 			Get<NumericUpDown>("udAction").Value = 1;
 			Assert.Equal(0, Get<NumericUpDown>("udIndex").Value);
 			Assert.Equal(Green.ToArgb(), ZoomPixel(1, 1));
+			// With automatic saving an edited frame is saved under its own name before the next loads.
+			Get<CheckBox>("cbdoAutosave").Checked = true;
+			Click("btnModePaint");
+			Mouse("pictureBox2_MouseClick", 1, 1);
+			Get<NumericUpDown>("udIndex").Value = 1;
+			using (Bitmap saved = new Bitmap(Item + @"\1_0.bmp")) {
+				Assert.Equal(Color.Black.ToArgb(), saved.GetPixel(1, 1).ToArgb());
+			}
+			Assert.False(File.Exists(Item + @"\1_1.bmp"));
 		}
 
 		[Fact]
@@ -216,6 +228,9 @@ namespace AnimSharpEdit.Tests {
 			Assert.Equal(new Size(28, 35), Get<PictureBox>("pictureBox2").Size);
 			Click("btnZoomOut");
 			Assert.Equal(new Size(24, 30), Get<PictureBox>("pictureBox2").Size);
+			// The cell stops at one pixel.
+			for (int i = 0; i < 6; i++) Click("btnZoomOut");
+			Assert.Equal(new Size(4, 5), Get<PictureBox>("pictureBox2").Size);
 		}
 
 		[Fact]
