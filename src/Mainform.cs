@@ -55,7 +55,7 @@ namespace AnimSharpEdit {
 			}
 			set {
 				// udHUE limits this to 1..1000. It indexes Hues.List in loadPuppy.
-				udHUE.Value = (Decimal)value;
+				udHUE.Value = value;
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace AnimSharpEdit {
 		private void pictureBox1_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e) {
 			Graphics g = Graphics.FromHwnd(pictureBox1.Handle);
 			Pen     red_pen = new Pen(Color.Red);
-			g.DrawLine(red_pen, (Int32)e.X, (Int32)e.Y, (Int32)e.X + 1, (Int32)e.Y);
+			g.DrawLine(red_pen, e.X, e.Y, e.X + 1, e.Y);
 			red_pen.Dispose();
 			g.Dispose();
 		}
@@ -310,8 +310,8 @@ namespace AnimSharpEdit {
 
 		private void udAction_ValueChanged(object sender, System.EventArgs e) {
 			LoadImage = true;
-			if (udIndex.Value != (decimal)0) {
-				udIndex.Value = (decimal)0;
+			if (udIndex.Value != 0) {
+				udIndex.Value = 0;
 			} else {
 				// When udIndex is already 0, assigning 0 raises no event, so the reload is called
 				// directly.
@@ -419,35 +419,35 @@ namespace AnimSharpEdit {
 			Color color = (Mode == Workmode.Erase ? colwhite : SelectedColor);
 		
 			if (Mode == Workmode.PickColor) {
-				SelectedColor = bmp_item.GetPixel((Int32)(e.X/px),(Int32)(e.Y/px));
-				btnSelectColor.BackColor = (Color)SelectedColor;
+				SelectedColor = bmp_item.GetPixel(e.X/px,e.Y/px);
+				btnSelectColor.BackColor = SelectedColor;
 				resetbuttons();
 				btnModePaint.Checked = true;
 				Mode = Workmode.Paint;
 				return;
 			}
-			label1.Text = ((Int32)(e.X/px)).ToString() + "," + ((Int32)(e.Y/px)).ToString();
+			label1.Text = (e.X/px).ToString() + "," + (e.Y/px).ToString();
 
 			try {
 				//Modify my Editarray:
 				ImageChanged = true;
 				// Maps the zoomed position to an item pixel by integer division by px. Positions
 				// outside the bitmap throw and the catch ignores them.
-				bmp_item.SetPixel((Int32)(e.X/px),(Int32)(e.Y/px), color);
+				bmp_item.SetPixel(e.X/px,e.Y/px, color);
 
 				//Modify my work which appears in pictureBox1
 				Bitmap tmpBMP = new Bitmap(pictureBox1.Image);
 				// The same pixel in the preview is offset by the item's draw position, where it lies
 				// inside the preview.
-				if (new Rectangle(Point.Empty, tmpBMP.Size).Contains((Int32)(e.X/px) + cxi, (Int32)(e.Y/px) + cyi))
-					tmpBMP.SetPixel((Int32)(e.X/px) + cxi,(Int32)(e.Y/px) + cyi, color);
+				if (new Rectangle(Point.Empty, tmpBMP.Size).Contains(e.X/px + cxi, e.Y/px + cyi))
+					tmpBMP.SetPixel(e.X/px + cxi,e.Y/px + cyi, color);
 				tmpBMP.MakeTransparent(colwhite);
 				pictureBox1.Image = tmpBMP;
 			
 				//show Colored/empty Block in the pictureBox2 (Zoom-Picture):
 				tmpBMP = new Bitmap(pictureBox2.Image);
 				Graphics g = Graphics.FromImage(tmpBMP);
-				Rectangle r = new Rectangle((Int32)(e.X/px)*px, (Int32)(e.Y/px)*px, px, px);
+				Rectangle r = new Rectangle(e.X/px*px, e.Y/px*px, px, px);
 				Brush  b = new SolidBrush(color);
 				g.FillRectangle(b, r);
 				tmpBMP.MakeTransparent(colwhite);
@@ -515,7 +515,7 @@ namespace AnimSharpEdit {
 			// The marker is drawn straight onto the control, not into the image, so a repaint
 			// removes it.
 			Graphics g = Graphics.FromHwnd(pictureBox2.Handle);
-			Rectangle r = new Rectangle((Int32)(e.X/px)*px, (Int32)(e.Y/px)*px, px, px);
+			Rectangle r = new Rectangle(e.X/px*px, e.Y/px*px, px, px);
 			Pen     red_pen = new Pen(Color.Red);
 			g.DrawRectangle(red_pen, r);
 			red_pen.Dispose();
