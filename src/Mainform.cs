@@ -119,14 +119,11 @@ namespace AnimSharpEdit {
 			LoadListe(ref liste_female, "puppy_f\\liste.txt");
 			LoadListe(ref liste_male, "puppy_m\\liste.txt");
 			
-			FileInfo fix;
-			{
-				fix = new System.IO.FileInfo (itemdir+"\\liste.txt");
-				if (fix.Exists) {
-					LoadListe(ref liste, itemdir+"\\liste.txt");
-				} else {
-					openFileDialog1.ShowDialog();
-				}
+			FileInfo fix = new System.IO.FileInfo (itemdir+"\\liste.txt");
+			if (fix.Exists) {
+				LoadListe(ref liste, itemdir+"\\liste.txt");
+			} else {
+				openFileDialog1.ShowDialog();
 			}
 			
 
@@ -181,7 +178,6 @@ namespace AnimSharpEdit {
 				g.Dispose();
 				cb.Dispose();
 			}
-			fix = null;
 		}
 
 		private void loadItem(string item_pic) {
@@ -214,7 +210,6 @@ namespace AnimSharpEdit {
 				g.Dispose();
 				cb.Dispose();
 			}
-			fix = null;
 		}
 
 		private void ReloadImages() {
@@ -251,7 +246,6 @@ namespace AnimSharpEdit {
 
 			tmpBMP = new Bitmap(pictureBox1.Width, pictureBox1.Height);
 			g      = Graphics.FromImage(tmpBMP);
-			Rectangle rPuppy = new Rectangle(cxp,cyp,bmp_puppy.Width, bmp_puppy.Height);
 			g.DrawImage(bmp_puppy,cxp,cyp);
 			tmpBMP.MakeTransparent(colwhite);
 			pictureBox1.BackgroundImage = tmpBMP;
@@ -259,7 +253,6 @@ namespace AnimSharpEdit {
 
 			tmpBMP = new Bitmap(pictureBox1.Width, pictureBox1.Height);
 			g      = Graphics.FromImage(tmpBMP);
-			Rectangle rItem = new Rectangle(cxi,cyi,bmp_item.Width, bmp_item.Height);
 			g.DrawImage(bmp_item, cxi, cyi);
 			g.Dispose();
 			tmpBMP.MakeTransparent(colwhite);
@@ -305,7 +298,6 @@ namespace AnimSharpEdit {
 				}
 			}
 			pictureBox2.BackgroundImage = tmpBMP;
-			tmpBMP = null;
 		}
 
 		private void udAction_ValueChanged(object sender, System.EventArgs e) {
@@ -368,8 +360,7 @@ namespace AnimSharpEdit {
 		}
 
 		private void WriteOffset() {
-			Point p  = new Point();
-			p = getOffsets(ref liste);
+			Point p  = getOffsets(ref liste);
 			// Growing by one pixel per side moves the centre: CenterX 10 becomes 11 and CenterY 5
 			// becomes 4 when modifier is +1. modifier must still be set when this runs.
 			p.X = p.X + modifier;
@@ -455,7 +446,6 @@ namespace AnimSharpEdit {
 				DrawingBackup = new Bitmap(pictureBox2.Image);
 				g.Dispose();
 				b.Dispose();
-				tmpBMP=null;
 			} catch {
 				//ignore;
 			}
