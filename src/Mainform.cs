@@ -35,7 +35,7 @@ namespace AnimSharpEdit {
 		private Bitmap[] UndoArray = new Bitmap[0];
 		private int      px			= 6; //Size of a Displaypixel
 		
-		private Color    colwhite	= Color.FromArgb(255, 255, 255, 255); //First Pixel insert ist as "transparent-Color"
+		private Color    TransparentColor	= Color.FromArgb(255, 255, 255, 255); //First Pixel insert ist as "transparent-Color"
 		private Color    SelectedColor	= Color.Black;
 
 		private Boolean OnlyForAnim;//No Display-Refresh needed
@@ -191,7 +191,7 @@ namespace AnimSharpEdit {
 				s.Dispose();
 				// The top-left pixel of the item defines the transparent/erase colour used
 				// everywhere. Pixels equal to it are skipped when drawing and become transparent.
-				colwhite = bmp_item.GetPixel(0,0);
+				TransparentColor = bmp_item.GetPixel(0,0);
 
 				//for Undo:
 				UndoArray = new Bitmap[2];
@@ -247,7 +247,7 @@ namespace AnimSharpEdit {
 			tmpBMP = new Bitmap(pictureBox1.Width, pictureBox1.Height);
 			g      = Graphics.FromImage(tmpBMP);
 			g.DrawImage(bmp_puppy,cxp,cyp);
-			tmpBMP.MakeTransparent(colwhite);
+			tmpBMP.MakeTransparent(TransparentColor);
 			pictureBox1.BackgroundImage = tmpBMP;
 			g.Dispose();
 
@@ -255,7 +255,7 @@ namespace AnimSharpEdit {
 			g      = Graphics.FromImage(tmpBMP);
 			g.DrawImage(bmp_item, cxi, cyi);
 			g.Dispose();
-			tmpBMP.MakeTransparent(colwhite);
+			tmpBMP.MakeTransparent(TransparentColor);
 			pictureBox1.Image = tmpBMP;
 			// Animation ticks only refresh the preview, and the zoom view keeps the edited frame.
 			if (OnlyForAnim) return; //no display refresh
@@ -278,7 +278,7 @@ namespace AnimSharpEdit {
 			for (Int32 i=0;i<imgW;i++) {
 				for(Int32 j=0;j<imgH;j++) {
 				pxCol = bmp_item.GetPixel(i,j);
-					if (pxCol!=colwhite) {
+					if (pxCol!=TransparentColor) {
 						Draw(ref tmpBMP, i , j, bmp_item.GetPixel(i,j));
 					}
 				}
@@ -292,7 +292,7 @@ namespace AnimSharpEdit {
 			for (Int32 i=0;i<imgW;i++) {
 				for(Int32 j=0;j<imgH;j++) {
 					pxCol = bmp_puppy.GetPixel(i,j);
-					if (pxCol!=colwhite) {
+					if (pxCol!=TransparentColor) {
 						Draw(ref tmpBMP, i-cxp , j-cyp, pxCol);
 					}
 				}
@@ -407,7 +407,7 @@ namespace AnimSharpEdit {
 
 			if (Mode == Workmode.Nothing) return; //Nothing to do
 
-			Color color = (Mode == Workmode.Erase ? colwhite : SelectedColor);
+			Color color = (Mode == Workmode.Erase ? TransparentColor : SelectedColor);
 		
 			if (Mode == Workmode.PickColor) {
 				SelectedColor = bmp_item.GetPixel(e.X/px,e.Y/px);
@@ -432,7 +432,7 @@ namespace AnimSharpEdit {
 				// inside the preview.
 				if (new Rectangle(Point.Empty, tmpBMP.Size).Contains(e.X/px + cxi, e.Y/px + cyi))
 					tmpBMP.SetPixel(e.X/px + cxi,e.Y/px + cyi, color);
-				tmpBMP.MakeTransparent(colwhite);
+				tmpBMP.MakeTransparent(TransparentColor);
 				pictureBox1.Image = tmpBMP;
 			
 				//show Colored/empty Block in the pictureBox2 (Zoom-Picture):
@@ -441,7 +441,7 @@ namespace AnimSharpEdit {
 				Rectangle r = new Rectangle(e.X/px*px, e.Y/px*px, px, px);
 				Brush  b = new SolidBrush(color);
 				g.FillRectangle(b, r);
-				tmpBMP.MakeTransparent(colwhite);
+				tmpBMP.MakeTransparent(TransparentColor);
 				pictureBox2.Image = tmpBMP;
 				DrawingBackup = new Bitmap(pictureBox2.Image);
 				g.Dispose();
