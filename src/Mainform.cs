@@ -171,7 +171,7 @@ namespace AnimSharpEdit {
 				// over a white fill. With modifier 0 it is a plain copy.
 				Bitmap xbmp = new Bitmap(bmp_puppy.Width + (modifier * 2), bmp_puppy.Height + (modifier * 2));
 				Graphics g  = Graphics.FromImage(xbmp);
-				Brush    cb = new SolidBrush(Color.FromArgb(255,255,255,255));
+				Brush    cb = new SolidBrush(Color.White);
 				g.FillRectangle(cb,0,0,xbmp.Width, xbmp.Height);
 				g.DrawImage(bmp_puppy, modifier , modifier);
 				bmp_puppy = xbmp;
@@ -203,7 +203,7 @@ namespace AnimSharpEdit {
 			} else {
 				Bitmap xbmp = new Bitmap(bmp_item.Width + (modifier * 2), bmp_item.Height + (modifier * 2));
 				Graphics g  = Graphics.FromImage(xbmp);
-				Brush    cb = new SolidBrush(Color.FromArgb(255,255,255,255));
+				Brush    cb = new SolidBrush(Color.White);
 				g.FillRectangle(cb,0,0,xbmp.Width, xbmp.Height);
 				g.DrawImage(bmp_item, modifier , modifier);
 				bmp_item = xbmp;
